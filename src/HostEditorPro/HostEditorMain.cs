@@ -24,10 +24,10 @@ namespace HostEditorPro
             saveButton.Enabled = false;
 
             String sysRoot = Environment.GetEnvironmentVariable("SystemRoot");
-            String subPath = "\\System32\\drivers\\etc";
+            String subPath = Path.DirectorySeparatorChar + Path.Combine("System32", "drivers", "etc");
             String fullPath = sysRoot + subPath;
-            hostFilePath = fullPath + "\\hosts";
-            fullCopyToPath = currDir + "\\backup\\";
+            hostFilePath = Path.Combine(fullPath, "hosts");
+            fullCopyToPath = Path.Combine(currDir, "backup") + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(fullCopyToPath);
             DisplayHostPath.Text = "Root: " + hostFilePath;
         }
@@ -78,7 +78,7 @@ namespace HostEditorPro
 
         private void openBackupFolderBtn_Click(object sender, EventArgs e)
         {
-            String path = currDir + "\\backup\\";
+            String path = Path.Combine(currDir, "backup") + Path.DirectorySeparatorChar;
             Process.Start("explorer.exe", "\"" + path + "\"");
         }
     }
