@@ -36,7 +36,6 @@ namespace HostEditorPro
         private void loadFile_Click(object sender, EventArgs e)
         {
             textEditorBox.Enabled = true;
-            saveButton.Enabled = true;
             var stamp = DateTime.Now;
             string formattedStamp = stamp.ToString().Replace(':', '_').Replace('/', '_').Replace(' ', '_').Replace('\\', '_');
             string fullFilePathAndName = fullCopyToPath + "hosts_" + formattedStamp;
@@ -49,6 +48,7 @@ namespace HostEditorPro
             loadedDisplay.Enabled = true;
             textEditorBox.Text = File.ReadAllText(fullCopyToPath + "hosts_" + formattedStamp);
             textEditorBox.Enabled = true;
+            saveButton.Enabled = true;
             MessageBox.Show("All data has been loaded.", "Loaded", MessageBoxButtons.OK);
         }
 

@@ -100,6 +100,15 @@ namespace HostEditorPro.Tests
             Assert.IsTrue(form.Controls["saveButton"].Enabled);
         }
 
+        // A failed copy leaves SAVE off, so the placeholder can't be written
+        [Test]
+        public void LoadThatCannotCopyLeavesSaveDisabled()
+        {
+            File.Delete(hostsPath);
+            Assert.Throws<FileNotFoundException>(() => ((Button)form.Controls["loadFile"]).PerformClick());
+            Assert.IsFalse(form.Controls["saveButton"].Enabled);
+        }
+
         [Test]
         public void SaveAnsweredYesWritesEditorText()
         {
