@@ -46,7 +46,7 @@ namespace HostEditorPro
             loadedDisplay.ForeColor = System.Drawing.Color.LimeGreen;
             loadedDisplay.Text = "LOADED";
             loadedDisplay.Enabled = true;
-            textEditorBox.Text = File.ReadAllText(fullCopyToPath + "hosts_" + formattedStamp);
+            textEditorBox.Text = File.ReadAllText(fullFilePathAndName);
             textEditorBox.Enabled = true;
             saveButton.Enabled = true;
             MessageBox.Show("All data has been loaded.", "Loaded", MessageBoxButtons.OK);
