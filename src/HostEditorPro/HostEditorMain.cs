@@ -73,7 +73,7 @@ namespace HostEditorPro
         private void websiteLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             websiteLink.LinkVisited = true;
-            System.Diagnostics.Process.Start("http://www.maker-site.example");
+            Process.Start("http://www.maker-site.example");
         }
 
         private void openBackupFolderBtn_Click(object sender, EventArgs e)
